@@ -1,0 +1,5 @@
+foreach (var path in args)
+{
+    var activity = UiPath.MapFilePathToActivity_93063903935340c8aab522ec692cb083.MapFilePathToActivity(path);
+    System.Console.WriteLine($"{path} -> {activity?.GetType().FullName ?? "null"}");
+}

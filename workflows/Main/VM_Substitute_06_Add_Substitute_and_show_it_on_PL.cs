@@ -1,0 +1,6 @@
+namespace VM_Substitute_06_Add_Substitute_and_show_it_on_PL
+{
+    public class VM_Substitute_06_Add_Substitute_and_show_it_on_PL : System.Activities.Activity
+    {
+    }
+}
